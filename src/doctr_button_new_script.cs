@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class doctr_button_new_script : MonoBehaviour
+public partial class doctr_button_new_script : MonoBehaviour
 {
     public int this_type;
     public GameObject global;

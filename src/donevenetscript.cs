@@ -33,6 +33,39 @@ public partial class donevenetscript : MonoBehaviour
         texta = GameObject.Find("IventTotaltext").GetComponent<TextMesh>();
     }
 
+    /// <summary>
+    /// Confirms the chosen answer: marks the event done, moves the date on by half a month and
+    /// lets the pdp button take the player back. Nothing happens while no answer is chosen.
+    /// </summary>
+    void OnMouseDown()
+    {
+        if (global1.eventchoose == 0)
+        {
+            return;
+        }
+        global1.allevents[global1.nomerevent].done = true;
+        global1.eventchoose = 0;
+        global1.mounth_polovina++;
+        if (global1.pervaya_polovina == 1)
+        {
+            global1.pervaya_polovina = 2;
+        }
+        else
+        {
+            global1.pervaya_polovina = 1;
+            global1.mescel++;
+            // Month 13 wraps to January of the next year, and each new year counts toward the
+            // five-year plans.
+            if (global1.mescel > 12)
+            {
+                global1.year++;
+                global1.mescel = 1;
+                global1.right++;
+            }
+        }
+        global1.eventdoneli = true;
+    }
+
     private string Text(string text, int col)
     {
         // Breaking happens once a line reaches col + 1 characters. For example, col 5 breaks after

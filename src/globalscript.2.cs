@@ -12,6 +12,10 @@ public partial class globalscript : MonoBehaviour
         {
             allevents[i] = new InGameEvents();
         }
+        for (int i = 0; i < allcounties.Length; i ++)
+        {
+            allcounties[i] = new Country();
+        }
 		// On first launch no language is stored, so 0 is written as the default. This keeps the
 		// GetInt check below from depending on a missing key.
 		if (!PlayerPrefs.HasKey("language"))
