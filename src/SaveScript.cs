@@ -46,11 +46,11 @@ public partial class SaveScript : MonoBehaviour
                 }
                 else if (PlayerPrefs.GetInt("language") == 0)
                 {
-                    GetComponent<TextMesh>().text = "Пустой #" + this_type;
+                    GetComponent<TextMesh>().text = "Empty #" + this_type;
                 }
                 else
                 {
-                    GetComponent<TextMesh>().text = "Empty #" + this_type;
+                    GetComponent<TextMesh>().text = "Пустой #" + this_type;
                 }
             }
             else if (type == 1)

@@ -12,20 +12,9 @@ public class SwitchScript : MonoBehaviour
     {
         // The flag flips before the sprite is chosen, so the image always shows the new state.
         is_another_map = !is_another_map;
-        // Language 0, also the default when the key is unset, shows da and net; any other value
-        // shows yes and no.
+        // Language 0, also the default when the key is unset, shows yes and no; any other value
+        // shows da and net.
         if (PlayerPrefs.GetInt("language") == 0)
-        {
-            if (is_another_map)
-            {
-                GetComponent<SpriteRenderer>().sprite = da;
-            }
-            else
-            {
-                GetComponent<SpriteRenderer>().sprite = net;
-            }
-        }
-        else
         {
             if (is_another_map)
             {
@@ -34,6 +23,17 @@ public class SwitchScript : MonoBehaviour
             else
             {
                 GetComponent<SpriteRenderer>().sprite = no;
+            }
+        }
+        else
+        {
+            if (is_another_map)
+            {
+                GetComponent<SpriteRenderer>().sprite = da;
+            }
+            else
+            {
+                GetComponent<SpriteRenderer>().sprite = net;
             }
         }
 

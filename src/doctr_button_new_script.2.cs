@@ -153,9 +153,9 @@ public partial class doctr_button_new_script : MonoBehaviour
 				}
 				if (this_type == 5)
 				{
-					// party_reform appears on both sides, so this reduces to party_trozk beating
-					// konserv + liberal + umerrenn. Both loyalty values must also exceed 40.
-					if (global1.doctr_zakonodat == 1 || (((global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && (global1.party_trozk + global1.party_reform > global1.party_konserv + global1.party_liberal + global1.party_reform + global1.party_umerrenn && global1.loyal_cons > 40 && global1.loyal_reform > 40)) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit < 50)))
+					// party_trozk + party_reform must beat the other four parties. Both loyalty
+					// values must also exceed 40.
+					if (global1.doctr_zakonodat == 1 || (((global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && (global1.party_trozk + global1.party_reform > global1.party_konserv + global1.party_liberal + global1.party_stalin + global1.party_umerrenn && global1.loyal_cons > 40 && global1.loyal_reform > 40)) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit < 50)))
 					{
 						ShiftEconomyLoyalty(global1.doctr_economy, 5);
 						ok();
@@ -1400,11 +1400,7 @@ public partial class doctr_button_new_script : MonoBehaviour
 				}
 				if (this_type == 86)
 				{
-					// party_reform + party_liberal also appears on the right with extra
-					// non-negative terms, so under legislative 2 or 3 this branch passes only if
-					// party_trozk + party_stalin is negative. In practice, type 86 relies on
-					// legislative 1 or the loyalty branch.
-					if ((global1.doctr_typepravlenie == 5 || global1.doctr_typepravlenie == 70 || global1.doctr_typepravlenie == 6) && (global1.doctr_zakonodat == 1 || ((global1.factions_enabled[5] && (global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && global1.party_reform + global1.party_liberal > global1.party_trozk + global1.party_liberal + global1.party_reform + global1.party_stalin) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit < 30))))
+					if ((global1.doctr_typepravlenie == 5 || global1.doctr_typepravlenie == 70 || global1.doctr_typepravlenie == 6) && (global1.doctr_zakonodat == 1 || ((global1.factions_enabled[5] && (global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && global1.party_reform + global1.party_liberal > global1.party_stalin + global1.party_umerrenn + global1.party_konserv + global1.party_trozk) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit < 30))))
 					{
 						ok();
 						global1.doctr_razdelenievlasti = 4;

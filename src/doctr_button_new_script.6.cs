@@ -80,7 +80,7 @@ public partial class doctr_button_new_script : MonoBehaviour {
 				if (global1.doctr_economy == 5) {
 					GetComponent<SpriteRenderer>().sprite = got;
 				}
-				else if (global1.doctr_zakonodat == 1 || ((global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && (global1.party_trozk + global1.party_reform > global1.party_konserv + global1.party_liberal + global1.party_reform + global1.party_umerrenn) && global1.loyal_cons>40 && global1.loyal_reform>40) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit<50)) {
+				else if (global1.doctr_zakonodat == 1 || ((global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && (global1.party_trozk + global1.party_reform > global1.party_konserv + global1.party_liberal + global1.party_stalin + global1.party_umerrenn) && global1.loyal_cons>40 && global1.loyal_reform>40) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit<50)) {
 					GetComponent<SpriteRenderer>().sprite = moshno;
 				} else {
 					GetComponent<SpriteRenderer>().sprite = ne_got;
@@ -1088,7 +1088,7 @@ public partial class doctr_button_new_script : MonoBehaviour {
 				if (global1.doctr_razdelenievlasti == 4) {
 					GetComponent<SpriteRenderer>().sprite = got;
 				}
-				else if (((global1.doctr_typepravlenie == 5 || global1.doctr_typepravlenie == 70 || global1.doctr_typepravlenie == 6 )) && ((global1.doctr_zakonodat == 1) || ((global1.factions_enabled[5]   ) && ((global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && global1.party_reform + global1.party_liberal> global1.party_trozk + global1.party_liberal + global1.party_reform + global1.party_stalin))|| (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit < 30))) {
+				else if (((global1.doctr_typepravlenie == 5 || global1.doctr_typepravlenie == 70 || global1.doctr_typepravlenie == 6 )) && ((global1.doctr_zakonodat == 1) || ((global1.factions_enabled[5]   ) && ((global1.doctr_zakonodat == 2 || global1.doctr_zakonodat == 3) && global1.party_reform + global1.party_liberal> global1.party_stalin + global1.party_umerrenn + global1.party_konserv + global1.party_trozk))|| (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.power_opposit < 30))) {
 					GetComponent<SpriteRenderer>().sprite = moshno;
 				} else {
 					GetComponent<SpriteRenderer>().sprite = ne_got;
@@ -2084,7 +2084,7 @@ public partial class doctr_button_new_script : MonoBehaviour {
 			}
 			// The same downgrade applies to types 32 to 67 while global1.gomid is false. The loop
 			// runs i from 67 down to 32. None of the three ranges overlaps another, so no type
-			// from 1 to 153 is checked against two flags.
+			// from 1 to 154 is checked against two flags.
 			if (global1.gomid==false) {
 				for (int i = 67; i > 31; i--) {
 					if (this_type == i) {
@@ -2094,11 +2094,11 @@ public partial class doctr_button_new_script : MonoBehaviour {
 					}
 				}
 			}
-			// The same downgrade applies to types 68 to 153 while global1.gomvd is false. This
+			// The same downgrade applies to types 68 to 154 while global1.gomvd is false. This
 			// range includes types 129 to 132, whose adopted state is doctr_zakonodat itself.
 			// Without gomvd, no legislative doctrine can show as adoptable either.
 			if (global1.gomvd==false) {
-				for (int i = 153; i > 67; i--) {
+				for (int i = 154; i > 67; i--) {
 					if (this_type == i) {
 						if (GetComponent<SpriteRenderer>().sprite!=ne_got && GetComponent<SpriteRenderer>().sprite!=got) {
 							GetComponent<SpriteRenderer>().sprite = ne_got;

@@ -242,7 +242,7 @@ public class faction_scpipt : MonoBehaviour
                         global1.party_reform = global1.real_reform;
                         global1.loyal_cons -= 5;
                         global1.loyal_general -= 5;
-                        global1.loyal_kgb += 5;
+                        global1.loyal_kgb -= 5;
                         global1.loyal_reform += 5;
                         global1.loyal_intelegent += 5;
                         global1.power_opposit += 1;

@@ -39,9 +39,9 @@ public class gospbuttons : MonoBehaviour {
 			// the text is not a plain integer.
 			if ((int.Parse(ost.GetComponent<TextMesh>().text) + int.Parse(num_text.GetComponent<TextMesh>().text) >= int.Parse(calc.GetComponent<TextMesh>().text)) || ((int.Parse(ost.GetComponent<TextMesh>().text) < 0) && (int.Parse(calc.GetComponent<TextMesh>().text) < int.Parse(num_text.GetComponent<TextMesh>().text)))) {
 				
-				// money/10 is integer division and the test is strict. Money 1234 gives 123, so
-				// 120 passes and 130 fails. Any money below 10 blocks every amount, including 0.
-				if ((int.Parse(calc.GetComponent<TextMesh>().text) < global1.money/10) && (int.Parse(calc.GetComponent<TextMesh>().text) % 10 == 0)) {
+				// money/10 is integer division and the limit itself passes. Money 1209 gives 120,
+				// so 120 passes and 130 fails. Any money below 10 allows only 0.
+				if ((int.Parse(calc.GetComponent<TextMesh>().text) <= global1.money/10) && (int.Parse(calc.GetComponent<TextMesh>().text) % 10 == 0)) {
 					
 					if (gosp.GetComponent<gospscript> ().now == 1) {
 						

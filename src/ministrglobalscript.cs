@@ -326,11 +326,11 @@ public class ministrglobalscript : MonoBehaviour {
 
                     but5.GetComponent<TextMesh>().text = "米 哈 伊 尔 · 莫 西 耶 夫";
 
-                    // The purge rules by slot in this language branch are as follows. Slots 0 and
-                    // 2 are blocked at chistka 1 or more. Slot 1 is blocked only at chistka
+                    // The purge rules by slot in this language branch are as follows. Slot 0 is
+                    // blocked at chistka 1 or more. Slots 1 and 2 are blocked only at chistka
                     // exactly 2. Slot 3 is blocked only at chistka exactly 1. Slot 4 is blocked at
                     // chistka 1 or more, and also when doctr_religion is below 50. For example,
-                    // chistka 1 leaves only slot 1 selectable, and chistka 2 leaves only slot 3.
+                    // chistka 1 leaves slots 1 and 2 selectable, and chistka 2 leaves only slot 3.
                     if (global1.minister_o == 0 && sprayti[0].sprite != hotov)
                     {
                         sprayti[0].sprite = hotov;
@@ -366,12 +366,12 @@ public class ministrglobalscript : MonoBehaviour {
                         sprayti[2].sprite = hotov;
                     }
                     else 
-                    if (global1.minister_o != 2 && sprayti[2].sprite != nehotov && (global1.politsila <= 0 || !global1.accept_o00 || global1.chistka >= 1))
+                    if (global1.minister_o != 2 && sprayti[2].sprite != nehotov && (global1.politsila <= 0 || !global1.accept_o00 || global1.chistka == 2))
                     {
                         sprayti[2].sprite = nehotov;
                     }
                     else 
-                    if (global1.minister_o != 2 && sprayti[2].sprite != prost && global1.politsila > 0 && global1.accept_o00 && global1.chistka < 1)
+                    if (global1.minister_o != 2 && sprayti[2].sprite != prost && global1.politsila > 0 && global1.accept_o00 && global1.chistka != 2)
                     {
                         sprayti[2].sprite = prost;
                     }

@@ -117,7 +117,7 @@ public class papkascript_dlc1 : MonoBehaviour
 		}
 		// The accident risk is only scored after 1985, before event 13 has fired, and no later
 		// than April 1987. In 1987 the month must be below 5, while in 1986 any month qualifies.
-		if (global1.year > 1985 && !global1.eventdone[13] && (global1.year < 1987 || global1.month < 5))
+		if (global1.year > 1985 && !global1.eventdone[13] && (global1.year < 1987 || (global1.year == 1987 && global1.month < 5)))
 		{
 			if (global1.economy < 70)
 			{

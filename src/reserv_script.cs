@@ -148,9 +148,9 @@ public class reserv_script : MonoBehaviour { //скрипт кнопки рез�
             else { global1.eltsinoid--; global1.loyal_reform -= 30; global1.power_opposit += 10; global1.znanie_svobodi += 5; }
             //шанс болезни
             int chance=0;
-            // Integer Random.Range excludes its maximum, so this draws 0..18. Values 15–18 give a
-            // 4 in 19 chance.
-            chance = Random.Range(0, 19);
+            // Integer Random.Range excludes its maximum, so this draws 0..19. Values 15–19 give a
+            // 5 in 20 chance.
+            chance = Random.Range(0, 20);
             // Illness is only ever set here and never cleared. Curing happens in button 11.
             if (chance >= 15 && !global1.illnes[6]) { global1.illnes[6] = true; } //eltsin illyes
             //спрайт болезни
@@ -188,8 +188,7 @@ public class reserv_script : MonoBehaviour { //скрипт кнопки рез�
                 // less. Otherwise the power loss still applies but the marker is left unchanged.
                 if (global1.politic_status_Ligachev <= 1)
                 {//если он живой проверить на болезнь и уделить спрайт
-                    // Here the range is 0..19, so 15–19 gives 5 in 20. That is a different chance
-                    // than button 5's roll.
+                    // Here the range is 0..19, so 15–19 gives 5 in 20.
                     chance = Random.Range(0, 20);
                     if (chance >= 15 && !global1.illnes[3]) { global1.illnes[3] = true; } //ligachev
                     if (global1.illnes[3]) { GameObject.Find("12fdc8361aff2a1424a42bb56e320b8b (1)").GetComponent<SpriteRenderer>().sprite = illyes; }
@@ -591,7 +590,7 @@ public class reserv_script : MonoBehaviour { //скрипт кнопки рез�
                 global1.illnes[2] = false; //излечился
                 global1.money -= 30;//отнято денег
                 global1.power_opposit -= 5;//а оппозиция убавилась
-                global1.loyal_reform += 10;
+                global1.loyal_reform += 10; global1.loyal_cons += 10;
                 //спрайт болезни
                 if (global1.illnes[2]) { GameObject.Find("12fdc8361aff2a1424a42bb56e320b8b (4)").GetComponent<SpriteRenderer>().sprite = illyes; }
                 else { GameObject.Find("12fdc8361aff2a1424a42bb56e320b8b (4)").GetComponent<SpriteRenderer>().sprite = null; }
@@ -604,9 +603,7 @@ public class reserv_script : MonoBehaviour { //скрипт кнопки рез�
                 global1.illnes[5] = false; //излечился
                 global1.money -= 30;//отнято денег
                 global1.power_opposit -= 5;//а оппозиция убавилась
-                // This fallback cure restores both loyalties, unlike the same branch on the other
-                // cure buttons.
-                global1.loyal_reform += 10; global1.loyal_cons += 10;
+                global1.loyal_reform += 10;
                 //спрайт болезни
                 if (global1.illnes[5]) { GameObject.Find("12fdc8361aff2a1424a42bb56e320b8b (4)").GetComponent<SpriteRenderer>().sprite = illyes; }
                 else { GameObject.Find("12fdc8361aff2a1424a42bb56e320b8b (4)").GetComponent<SpriteRenderer>().sprite = null; }
