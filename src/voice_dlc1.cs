@@ -40,7 +40,7 @@ public class voice_dlc1 : MonoBehaviour
                 PlayerPrefs.SetFloat("Voice_dlc", global1.v1);
             }
             // Volume is shown as a percentage, e.g. 0.3 displays as 30%.
-            text.GetComponent<TextMesh>().text = (global1.v1 * 100).ToString() + "%";
+            text.GetComponent<TextMesh>().text = Mathf.RoundToInt(global1.v1 * 100).ToString() + "%";
         }
     }
     private void OnMouseDown()
@@ -184,7 +184,7 @@ public class voice_dlc1 : MonoBehaviour
             // Written on every click so the level persists across sessions under the same key read
             // in Start.
             PlayerPrefs.SetFloat("Voice_dlc", global1.v1);
-            text.GetComponent<TextMesh>().text = (global1.v1 * 100).ToString() + "%";
+            text.GetComponent<TextMesh>().text = Mathf.RoundToInt(global1.v1 * 100).ToString() + "%";
         }
     }
 }
