@@ -270,7 +270,7 @@ public class sovietscript : MonoBehaviour
                         // is 1, or the parties other than index 0 and liberal outweigh trozk plus
                         // liberal (type 5 excluded). The empty block keeps the "ban" label that
                         // was set above.
-                        if (global1.factions_enabled[0] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_konserv + global1.party_stalin + global1.party_umerrenn + global1.party_reform > global1.party_liberal + global1.party_trozk)))
+                        if (global1.factions_enabled[0] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 70 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_konserv + global1.party_stalin + global1.party_umerrenn + global1.party_reform > global1.party_liberal + global1.party_trozk)))
                         {
                         }
                         else
@@ -283,7 +283,7 @@ public class sovietscript : MonoBehaviour
                                 GameObject.Find("SHUO").GetComponent<TextMesh>().text = "没 有 可 行 性";
                             }
                         }
-                        if (global1.factions_enabled[1] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 50 && global1.doctr_typepravlenie != 4 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_liberal + global1.party_trozk + global1.party_umerrenn + global1.party_reform > global1.party_stalin)))
+                        if (global1.factions_enabled[1] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 70 && global1.doctr_typepravlenie != 50 && global1.doctr_typepravlenie != 4 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_liberal + global1.party_trozk + global1.party_umerrenn + global1.party_reform > global1.party_stalin)))
                         {
                         }
                         else
@@ -293,7 +293,7 @@ public class sovietscript : MonoBehaviour
                                 GameObject.Find("SHUO2").GetComponent<TextMesh>().text = "没 有 可 行 性";
                             }
                         }
-                        if (global1.factions_enabled[3] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 50 && global1.doctr_typepravlenie != 4 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_liberal + global1.party_trozk + global1.party_stalin > global1.party_umerrenn + global1.party_reform)))
+                        if (global1.factions_enabled[3] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 70 && global1.doctr_typepravlenie != 50 && global1.doctr_typepravlenie != 4 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_liberal + global1.party_trozk + global1.party_stalin > global1.party_umerrenn + global1.party_reform)))
                         {
                         }
                         else
@@ -305,7 +305,7 @@ public class sovietscript : MonoBehaviour
                                 GameObject.Find("SHUO3").GetComponent<TextMesh>().text = "没 有 可 行 性";
                             }
                         }
-                        if (global1.factions_enabled[4] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 50 && global1.doctr_typepravlenie != 4 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_liberal + global1.party_trozk + global1.party_stalin > global1.party_umerrenn + global1.party_reform)))
+                        if (global1.factions_enabled[4] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 70 && global1.doctr_typepravlenie != 50 && global1.doctr_typepravlenie != 4 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_liberal + global1.party_trozk + global1.party_stalin > global1.party_umerrenn + global1.party_reform)))
                         {
                         }
                         else
@@ -318,7 +318,7 @@ public class sovietscript : MonoBehaviour
                         // For liberals, any government type of 2 or less allows the ban without a
                         // balance check. Legalisation below needs a type greater than 3, and type
                         // 1 gives no shortcut.
-                        if (global1.factions_enabled[5] == true && (global1.doctr_typepravlenie <= 2 || (global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_konserv + global1.party_trozk + global1.party_stalin + global1.party_umerrenn > global1.party_liberal + global1.party_reform)))
+                        if (global1.factions_enabled[5] == true && (global1.doctr_typepravlenie <= 2 || (global1.doctr_typepravlenie != 70 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_konserv + global1.party_trozk + global1.party_stalin + global1.party_umerrenn > global1.party_liberal + global1.party_reform)))
                         {
                         }
                         else
@@ -343,8 +343,7 @@ public class sovietscript : MonoBehaviour
                 else
                 {
                     
-                    // This is the Russian branch. It mirrors the Chinese layout and action rules,
-                    // except that the ban tests also exclude government type 70.
+                    // This is the Russian branch. It mirrors the Chinese layout and action rules.
                     show_text[6].GetComponent<TextMesh>().text = "Технократы -";
                     if (!global1.technocrats)
                     {
@@ -489,8 +488,7 @@ public class sovietscript : MonoBehaviour
                         show_text[5].GetComponent<TextMesh>().color = Color.red;
                         GameObject.Find("SHUO5").GetComponent<TextMesh>().text = "Разрешить";
                     }
-                    // These availability rules match the Chinese branch. The only difference is
-                    // the extra check for government type 70 in the ban conditions.
+                    // These availability rules match the Chinese branch.
                     if (global1.mounth_polovina != 0)
                     {
                         if (global1.factions_enabled[0] == true && (global1.doctr_typepravlenie == 1 || (global1.doctr_typepravlenie != 70 && global1.doctr_typepravlenie != 5 && global1.doctr_typepravlenie != 60 && global1.party_konserv + global1.party_stalin + global1.party_umerrenn + global1.party_reform > global1.party_liberal + global1.party_trozk)))
