@@ -212,4 +212,35 @@ public partial class globalscript : MonoBehaviour
         // has been called on the new index.
         is_ready_to_play = true;
     }
+    /// <summary>
+    /// Keeps the soundtrack going: replays on a failed load, starts the preloaded piece once it
+    /// is loaded, picks the next when nothing plays, and holds the source's volume at v1.
+    /// </summary>
+    void FixedUpdate()
+    {
+        // A failed load skips to another piece instead of waiting forever.
+        if (music[now_playing].loadState == AudioDataLoadState.Failed)
+        {
+            MusicReset();
+        }else if (is_ready_to_play)
+        {
+            if (music[now_playing].loadState == AudioDataLoadState.Loaded)
+            {
+                // The flag is cleared first so PlayOneShot fires once per piece.
+                is_ready_to_play = false;
+                gameObject.GetComponent<AudioSource>().PlayOneShot(music[now_playing]);
+            }
+        }
+        // Nothing chosen yet also lands here: the first step finds nothing playing and draws a
+        // piece from set bitss (0 until a soundtrack button is clicked).
+        else if (!gameObject.GetComponent<AudioSource>().isPlaying)
+        {
+            MusicReset();
+        }
+        // Volume is forced to v1 every step, overriding any other change to the source.
+        if (gameObject.GetComponent<AudioSource>().volume != v1)
+        {
+            gameObject.GetComponent<AudioSource>().volume = v1;
+        }
+    }
 }

@@ -16,6 +16,10 @@ namespace UnityEngine
     public class AudioClip : Object
     {
         public float length;
+        /// <summary>
+        /// Set when the clip's file cannot be read (missing or damaged): loading its data fails.
+        /// </summary>
+        public bool broken;
 
         public AudioClip(string name, float length)
         {
@@ -27,8 +31,8 @@ namespace UnityEngine
 
         public bool LoadAudioData()
         {
-            loadState = AudioDataLoadState.Loaded;
-            return true;
+            loadState = broken ? AudioDataLoadState.Failed : AudioDataLoadState.Loaded;
+            return !broken;
         }
 
         public bool UnloadAudioData()

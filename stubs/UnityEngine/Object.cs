@@ -155,11 +155,19 @@ namespace UnityEngine
                     {
                         try
                         {
+                            PlayerPrefs.delivering++;
                             m.Invoke(c, null);
                         }
                         catch (TargetInvocationException e)
                         {
                             System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                        }
+                        finally
+                        {
+                            if (--PlayerPrefs.delivering == 0)
+                            {
+                                PlayerPrefs.Save();
+                            }
                         }
                         break;
                     }

@@ -9,7 +9,8 @@ namespace UnityEngine
 {
     /// <summary>
     /// Keys with an int, float or string value. A missing key, or one of another kind, gives 0, 0f
-    /// or "". Every Set writes the file at once.
+    /// or "". Every Set writes the file at once, or, while a message is being delivered, when that
+    /// message ends (a saved game sets thousands of keys in one click).
     /// </summary>
     public static class PlayerPrefs
     {
@@ -18,6 +19,12 @@ namespace UnityEngine
         /// Each key holds its kind ("int", "float" or "string") and its value as text.
         /// </summary>
         private static Dictionary<string, string[]> values = new Dictionary<string, string[]>();
+        /// <summary>
+        /// How many messages are being delivered now, and whether a key changed since the file was
+        /// last written.
+        /// </summary>
+        internal static int delivering;
+        private static bool unsaved;
 
         /// <summary>
         /// Where the keys are kept. Setting it reads that file, or starts empty when there is none.
@@ -79,10 +86,20 @@ namespace UnityEngine
         private static void Set(string key, string kind, string value)
         {
             values[key] = new[] { kind, value };
-            if (file != null)
+            unsaved = true;
+            if (delivering == 0)
+            {
+                Save();
+            }
+        }
+
+        public static void Save()
+        {
+            if (file != null && unsaved)
             {
                 File.WriteAllText(file, JsonSerializer.Serialize(values));
             }
+            unsaved = false;
         }
     }
 }
