@@ -182,7 +182,7 @@ Knopka: SpriteRenderer
         PlayerPrefs.SetInt("language", 1);
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
   .achivki_sosut = true
 DLC_GO: SpriteRenderer DLC_Go
 DLC_BACK: SpriteRenderer DLC_BACK

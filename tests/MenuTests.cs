@@ -36,7 +36,7 @@ image-12: SpriteRenderer
         PlayerPrefs.SetInt("language", 1);
         PlayerPrefs.SetFloat("Voice_new", 35f);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 VolumeText: TextMesh
 VolumeUp: voice
   .text = VolumeText
@@ -58,7 +58,7 @@ VolumeDown: voice
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 VolumeText: TextMesh
 VolumeUp: voice
   .text = VolumeText
@@ -92,7 +92,7 @@ DifBack: dificult
     {
         PlayerPrefs.SetInt("language", 1);
         PlayerPrefs.SetInt("Dif", 2);
-        Build("Global: globalscript" + DifficultyArrows);
+        Build("Global: globalscript AudioSource" + DifficultyArrows);
         globalscript global1 = Get<globalscript>("Global");
         Assert.Equal((2, "Тяжелый", "dif_ru", "Достижения могут быть открыты"), (global1.difficult, Text("DifText"), SpriteOf("Slozhnost"), Text("Dif3 (1)")));
         Click("DifNext");
@@ -106,7 +106,7 @@ DifBack: dificult
     public void Difficulty_keeps_the_scene_level_with_nothing_stored_and_wraps_both_ways_in_chinese()
     {
         PlayerPrefs.SetInt("language", 1);
-        Build("Global: globalscript\n  .difficult = 5" + DifficultyArrows);
+        Build("Global: globalscript AudioSource\n  .difficult = 5" + DifficultyArrows);
         globalscript global1 = Get<globalscript>("Global");
         Assert.Equal((5, "Перестройка"), (global1.difficult, Text("DifText")));
         // The player switches to Chinese after launch; the arrows read the language on each click.
@@ -123,7 +123,7 @@ DifBack: dificult
         PlayerPrefs.SetInt("language", 1);
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
 Settings: SpriteRenderer gosettings
 Back: gomenu
 Credits: Vvedeniye
@@ -228,7 +228,7 @@ Site: URLscript
         PlayerPrefs.SetInt("language", 1);
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
   .isplayertypechanged = true
 Back: gomenu
 MenuBack: SpriteRenderer
@@ -264,7 +264,7 @@ ChooseText4: TextMesh
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Continue: autosavescript
 Scenario1985: choosescrupt
   .thisyear = 1985
@@ -306,7 +306,7 @@ Trotzkiy: SpriteRenderer
     public void Later_scenarios_offer_fewer_leaders_and_pick_their_own(int year, int mounth, string first, string second, bool thirdKept, bool fourthKept, int pers)
     {
         PlayerPrefs.SetInt("language", 1);
-        Build("Global: globalscript\nScenario: choosescrupt\n  .thisyear = " + year + "\n  .thismounth = " + mounth + LeaderChoice);
+        Build("Global: globalscript AudioSource\nScenario: choosescrupt\n  .thisyear = " + year + "\n  .thismounth = " + mounth + LeaderChoice);
         Click("Scenario");
         Assert.Equal((first, second, "Создать своего"), (Text("ChooseText"), Text("ChooseText1"), Text("ChooseText4")));
         Assert.Equal((thirdKept, thirdKept), (GameObject.Find("ChooseText2") != null, GameObject.Find("ChooseButton (2)") != null));
@@ -321,7 +321,7 @@ Trotzkiy: SpriteRenderer
         PlayerPrefs.SetInt("language", 1);
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
 Pravitel1: Createscript
   .this_num = 0
 Pravitel2: Createscript
@@ -386,7 +386,7 @@ Back: perehodscript
     public void An_answer_confirmed_by_click_or_key_ends_the_half_month_and_pdp_returns_to_the_office()
     {
         PlayerPrefs.SetInt("language", 1);
-        Build("Global: globalscript\n  .kolvobutton = 2\n  .nomerevent = 7\n  .year = 1985\n  .mescel = 3" + EventScreen);
+        Build("Global: globalscript AudioSource\n  .kolvobutton = 2\n  .nomerevent = 7\n  .year = 1985\n  .mescel = 3" + EventScreen);
         globalscript global1 = Get<globalscript>("Global");
         Click("IventButton (9)");
         Assert.Equal(2, global1.eventchoose);
@@ -405,7 +405,7 @@ Back: perehodscript
     public void Done_changes_nothing_while_no_shown_answer_is_chosen_and_pdp_stays_on_the_event()
     {
         PlayerPrefs.SetInt("language", 1);
-        Build("Global: globalscript\n  .kolvobutton = 2\n  .button2 = false" + EventScreen);
+        Build("Global: globalscript AudioSource\n  .kolvobutton = 2\n  .button2 = false" + EventScreen);
         globalscript global1 = Get<globalscript>("Global");
         PlayerLoop.Frame(KeyCode.Return);
         Click("IventButton (10)");
@@ -422,7 +422,7 @@ Back: perehodscript
     public void The_second_half_of_december_opens_january_of_the_next_year_and_a_plan_year()
     {
         PlayerPrefs.SetInt("language", 1);
-        Build("Global: globalscript\n  .year = 1985\n  .mescel = 12\n  .pervaya_polovina = 2\n  .mounth_polovina = 23" + EventScreen);
+        Build("Global: globalscript AudioSource\n  .year = 1985\n  .mescel = 12\n  .pervaya_polovina = 2\n  .mounth_polovina = 23" + EventScreen);
         globalscript global1 = Get<globalscript>("Global");
         Click("IventButton (8)");
         Click("Done");

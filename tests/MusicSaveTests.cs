@@ -12,7 +12,7 @@ Global: globalscript AudioSource
 ";
 
     private const string slots = @"
-Global: globalscript
+Global: globalscript AudioSource
 InfoText (2): TextMesh
 Save1: TextMesh SaveScript
   .type = 1

@@ -47,7 +47,7 @@ public class OfficeTests : Play
     {
         Russian();
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .year = 1986
   .mescel = 3
   .pervaya_polovina = 2
@@ -80,7 +80,7 @@ Global: globalscript
     {
         Russian();
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 L2: TextMesh datescript
   .thisnum = 2
 ");
@@ -101,7 +101,7 @@ L2: TextMesh datescript
     {
         Russian();
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .year = " + year + @"
 L14: TextMesh datescript
   .thisnum = 14
@@ -121,7 +121,7 @@ L14: TextMesh datescript
         Russian();
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
 GameObject (2): Numpadscript
 Doctr: godoctrscript
 Info: goinfoscript
@@ -178,7 +178,7 @@ Economy: phonekeys
         Russian();
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
 Object (5): SpriteRenderer
 Phone: SpriteRenderer telefonscript
 Economy: phonekeys
@@ -204,7 +204,7 @@ Economy: phonekeys
         Russian();
         Build(@"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
 IventTotaltext: TextMesh
 Done: donevenetscript
 Return: perehodscript
@@ -222,7 +222,7 @@ Return: perehodscript
     }
 
     private const string Doctrines = @"
-Global: globalscript
+Global: globalscript AudioSource
   .isfixshowed = true
 MinFinBack: SpriteRenderer
 Usl: TextMesh
@@ -384,7 +384,7 @@ Done: donevenetscript
     }
 
     private const string Research = @"
-Global: globalscript
+Global: globalscript AudioSource
   .mescel = 1
 Opis: TextMesh
 Opis2: TextMesh
@@ -487,7 +487,7 @@ Nauka: SpriteRenderer nauka
 
     private const string Ministers = @"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
   .isphoneshowed = true
 MinPhone: phonekeys
   .ministr = true
@@ -600,7 +600,7 @@ GlobalMinisterObj: ministrglobalscript
     private static string Politburo()
     {
         return @"
-Global: globalscript
+Global: globalscript AudioSource
   .economicinlive = true
   .year = 1986
   .politsila = 50
@@ -720,7 +720,7 @@ Portraits: Persimages
     {
         Russian();
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .gosplan_roshodi_army = 1000
   .factions_enabled = true ; true ; true ; true ; true ; true
 Soviet_type (0): SpriteRenderer Persimages
@@ -752,7 +752,7 @@ Soviet_type (1): SpriteRenderer Persimages
     {
         return @"
 Main Camera: Camera
-Global: globalscript
+Global: globalscript AudioSource
   .isphoneshowed = true
   .mounth_polovina = 1
   .factions_enabled = true ; true ; true ; true ; true ; true

@@ -58,7 +58,7 @@ papka: SpriteRenderer papkascript_dlc1
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 12fdc8361aff2a1424a42bb56e320b8b (4): SpriteRenderer
 Cure: SpriteRenderer reserv_script
   .global1 = Global
@@ -80,7 +80,7 @@ Cure: SpriteRenderer reserv_script
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Gosplan: gospscript
 Info: TextMesh
 Calc: TextMesh
@@ -114,7 +114,7 @@ Line: SpriteRenderer gospbuttons
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Label: TextMesh
 MinSelect (12): SpriteRenderer
 MinSelect (13): SpriteRenderer
@@ -156,7 +156,7 @@ Yazov: ministerpers
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Switch: SwitchScript
   .is_another_map = false
 DoctButt (29): SpriteRenderer
@@ -187,7 +187,7 @@ Country (143): SpriteRenderer diplomacyscript
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Reformers: faction_scpipt
   .global = Global
   .this_num = 4
@@ -207,7 +207,7 @@ Reformers: faction_scpipt
     {
         PlayerPrefs.SetInt("language", 1);
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Doctrine: SpriteRenderer doctr_button_new_script
   .global = Global
   .this_type = 154
@@ -231,7 +231,7 @@ Doctrine: SpriteRenderer doctr_button_new_script
     {
         PlayerPrefs.SetInt("language", 1);
         Build($@"
-Global: globalscript
+Global: globalscript AudioSource
   .gominfin = true
   .gomvd = true
   .isfixshowed = true

@@ -47,7 +47,7 @@ public class StateTests : Play
     /// </summary>
     private static string Gosplan(string global)
     {
-        return "Global: globalscript\n" + global + @"
+        return "Global: globalscript AudioSource\n" + global + @"
 Main Camera: Camera
 ReturnCabButton (15): SpriteRenderer gospscript
 " + Panel + @"
@@ -240,7 +240,7 @@ Reform: SpriteRenderer economy_viborscript
     public void Capacity_moves_only_at_half_month_21_by_10_from_the_pool_and_back_once()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .mounth_polovina = 20
 Pool: TextMesh
   .text = 20
@@ -291,7 +291,7 @@ Reserev_button (4): SpriteRenderer reserv_script
     public void Finance_moves_money_to_the_reserve_borrows_and_repays()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .money = 500
   .year = 1985
   .economicinlive = true
@@ -324,7 +324,7 @@ Debt: TextMesh economy_other_show
     public void Reserve_and_repayment_need_the_money_they_move()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .money = 40
   .vnesh_dolg = 5
   .year = 1985
@@ -351,7 +351,7 @@ Reserev_button (1): SpriteRenderer reserv_script
     public void Finance_figures_follow_their_tiers_and_show_only_on_the_finance_screen()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .year = 1985
   .vnesh_dolg = 400
   .gosplan_inflazia = 20
@@ -391,7 +391,7 @@ Reserve: TextMesh economy_other_show
     public void Borrowing_stops_at_100_a_year_or_150_at_defcon_5_until_the_year_changes()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .year = 1985
 " + DebtButtons + Each(6, 12, i => "Reserev_button (" + i + "): SpriteRenderer"));
         for (int i = 0; i < 11; i++)
@@ -416,7 +416,7 @@ Global: globalscript
     public void Borrowing_needs_defcon_4_or_a_trusting_USA_and_stops_at_a_debt_of_1000()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .year = 1985
   .defcon = 3
   .vnesh_dolg = 990
@@ -440,7 +440,7 @@ Global: globalscript
     public void Tax_mode_cycles_0_to_3_and_oil_output_steps_by_10_within_its_bounds()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .economicinlive = true
   .dobichanefti = 30
 Tax: SpriteRenderer reserv_script
@@ -488,7 +488,7 @@ Output: TextMesh economy_other_show
     /// </summary>
     private static string Statistics(string global)
     {
-        return "Global: globalscript\n" + global + @"
+        return "Global: globalscript AudioSource\n" + global + @"
 Dalee: SpriteRenderer vivodscript
 " + Each(1, 10, i => "Vivod (" + i + "): TextMesh infoupdatescript\n  .thisnumber = " + i + "\n" + Each(1, 10, j => "  show (" + j + "): SpriteRenderer").TrimEnd('\n'));
     }
@@ -543,7 +543,7 @@ Main Camera: Camera
     // ---- Job 19: map ----
 
     private const string Map = @"
-Global: globalscript
+Global: globalscript AudioSource
   .mapinlive = true
 Main Camera: Camera
   .orthographicSize = 10
@@ -639,7 +639,7 @@ GameObject (2): Numpadscript
     public void Country_tile_takes_its_bloc_colour_and_loyalty_badge_or_its_system_colour()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
   .mapinlive = true
 DoctButt (29): SpriteRenderer
 Switch: SpriteRenderer SwitchScript
@@ -687,7 +687,7 @@ Loyal: TextMesh
     public void Union_regions_are_coloured_by_loyalty_and_overlays_follow_the_disputed_regions()
     {
         Build(@"
-Global: globalscript
+Global: globalscript AudioSource
 Region: SpriteRenderer updatemapscript
   .global = Global
   .this_number = 10
@@ -731,7 +731,7 @@ ChechnyaOverlay: SpriteRenderer Crimea_script
     /// </summary>
     private static string ActionPanel(string global)
     {
-        return "Global: globalscript\n" + global + @"
+        return "Global: globalscript AudioSource\n" + global + @"
 Usl: TextMesh
 Opis: TextMesh
   .text = Dotations
@@ -827,7 +827,7 @@ Clear: all_is_work_script
     // ---- Job 21: modifiers ----
 
     private const string Modifiers = @"
-Global: globalscript
+Global: globalscript AudioSource
 Main Camera: Camera
 ReturnCabButton (11): SpriteRenderer modscript
   .global = Global
