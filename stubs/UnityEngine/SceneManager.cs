@@ -6,7 +6,6 @@ namespace UnityEngine
 {
     public class AsyncOperation
     {
-        public bool isDone { get; internal set; }
     }
 }
 
@@ -14,8 +13,7 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode
     {
-        Single,
-        Additive
+        Single
     }
 
     public struct Scene
@@ -46,7 +44,7 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single)
         {
             LoadScene(sceneName, mode);
-            return new AsyncOperation { isDone = true };
+            return new AsyncOperation();
         }
     }
 }

@@ -22,8 +22,6 @@ namespace UnityEngine
             set { localPosition = parent == null ? value : value - parent.position; }
         }
 
-        public int childCount { get { return children.Count; } }
-
         public void SetParent(Transform newParent)
         {
             if (parent != null)
