@@ -30,12 +30,7 @@ image-12: SpriteRenderer
         get { return GameObject.Find("Main Camera").transform.position; }
     }
 
-    [Fact]
-    public void Volume_arrows_step_the_music_volume_show_and_store_it()
-    {
-        PlayerPrefs.SetInt("language", 1);
-        PlayerPrefs.SetFloat("Voice_new", 35f);
-        Build(@"
+    private const string VolumeArrows = @"
 Global: globalscript AudioSource
 VolumeText: TextMesh
 VolumeUp: voice
@@ -43,7 +38,14 @@ VolumeUp: voice
   .isLeft = true
 VolumeDown: voice
   .text = VolumeText
-");
+";
+
+    [Fact]
+    public void Volume_arrows_step_the_music_volume_show_and_store_it()
+    {
+        PlayerPrefs.SetInt("language", 1);
+        PlayerPrefs.SetFloat("Voice_new", 35f);
+        Build(VolumeArrows);
         globalscript global1 = Get<globalscript>("Global");
         Assert.Equal("35%", Text("VolumeText"));
         Click("VolumeUp");
@@ -57,15 +59,7 @@ VolumeDown: voice
     public void Volume_starts_at_zero_on_a_first_launch_and_wraps_at_both_ends()
     {
         PlayerPrefs.SetInt("language", 1);
-        Build(@"
-Global: globalscript AudioSource
-VolumeText: TextMesh
-VolumeUp: voice
-  .text = VolumeText
-  .isLeft = true
-VolumeDown: voice
-  .text = VolumeText
-");
+        Build(VolumeArrows);
         globalscript global1 = Get<globalscript>("Global");
         Assert.Equal(("0%", true), (Text("VolumeText"), PlayerPrefs.HasKey("Voice_new")));
         Click("VolumeDown");
