@@ -9,9 +9,9 @@ public class Numpadscript : MonoBehaviour {
 
     void Update()
     {
-        // Input is read only while the text has fewer than 5 characters; once it reaches 5, all
-        // keys, including Backspace and Delete, stop working.
-        if (active == true && text.text.Length < 5)
+        // Digits are read only while the text has fewer than 5 characters; Backspace and Delete
+        // always work while active.
+        if (active == true)
         {
             if (Input.GetKeyDown(KeyCode.Backspace))
             {
@@ -35,6 +35,10 @@ public class Numpadscript : MonoBehaviour {
             if (Input.GetKeyDown(KeyCode.Delete))
             {
                 text.GetComponent<TextMesh>().text = 0.ToString();
+            }
+            if (text.text.Length >= 5)
+            {
+                return;
             }
             if (Input.GetKeyDown(KeyCode.Keypad0))
             {

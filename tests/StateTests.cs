@@ -186,6 +186,13 @@ GameObject (2): Numpadscript
         Assert.Equal("42", Text("Calc"));
         PlayerLoop.Frame(KeyCode.Backspace);
         Assert.Equal("4", Text("Calc"));
+        foreach (KeyCode key in new[] { KeyCode.Keypad1, KeyCode.Keypad2, KeyCode.Keypad3, KeyCode.Keypad4, KeyCode.Keypad5 })
+        {
+            PlayerLoop.Frame(key);
+        }
+        Assert.Equal("41234", Text("Calc"));
+        PlayerLoop.Frame(KeyCode.Backspace);
+        Assert.Equal("4123", Text("Calc"));
     }
 
     [Fact]
