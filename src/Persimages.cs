@@ -571,6 +571,7 @@ public class Persimages : MonoBehaviour
             // podderjka flags is ever true after a click.
             if (global1.trotzk_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = true;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = false;
@@ -580,11 +581,14 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (0)").GetComponent<SpriteRenderer>().sprite = galka;
-                // Each activation adds 200 to army spending. Switching straight from one faction
-                // to another goes through this branch, so nothing is subtracted for the faction
-                // that was dropped. For example, 1000 becomes 1200 on the first pick and 1400
-                // after switching to a second faction.
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                // Army spending rises by 200 only when no faction was supported before. Switching
+                // straight from one faction to another keeps the 200 already added. For example,
+                // 1000 becomes 1200 on the first pick and stays 1200 after switching to a second
+                // faction.
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -621,6 +625,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.stalin_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = true;
                 global1.umeren_podderjka = false;
@@ -630,7 +635,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (1)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -661,6 +669,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.umeren_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = true;
@@ -670,7 +679,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (3)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -700,6 +712,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.reform_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = false;
@@ -709,7 +722,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (4)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -739,6 +755,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.liberal_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = false;
@@ -748,7 +765,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (5)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -778,6 +798,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.technocrats_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = false;
@@ -787,7 +808,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (6)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -818,6 +842,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.maoists_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = false;
@@ -827,7 +852,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = true;
                 global1.militarists_podderjka = false;
                 GameObject.Find("Soviet_type (7)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -857,6 +885,7 @@ public class Persimages : MonoBehaviour
         {
             if (global1.militarists_podderjka == false)
             {
+                bool wasSupporting = AnyFactionSupported();
                 global1.trotzk_podderjka = false;
                 global1.stalin_podderjka = false;
                 global1.umeren_podderjka = false;
@@ -866,7 +895,10 @@ public class Persimages : MonoBehaviour
                 global1.maoists_podderjka = false;
                 global1.militarists_podderjka = true;
                 GameObject.Find("Soviet_type (8)").GetComponent<SpriteRenderer>().sprite = galka;
-                global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                if (!wasSupporting)
+                {
+                    global1.gosplan_roshodi_army = global1.gosplan_roshodi_army + 200;
+                }
             }
             else
             {
@@ -892,6 +924,16 @@ public class Persimages : MonoBehaviour
             GameObject.Find("Soviet_type (7)").GetComponent<SpriteRenderer>().sprite = krest7;
             GameObject.Find("Soviet_type (6)").GetComponent<SpriteRenderer>().sprite = krest6;
         }
+    }
+
+    /// <summary>
+    /// True while the player supports any of the eight factions.
+    /// </summary>
+    private bool AnyFactionSupported()
+    {
+        return global1.trotzk_podderjka || global1.stalin_podderjka || global1.umeren_podderjka
+            || global1.reform_podderjka || global1.liberal_podderjka || global1.technocrats_podderjka
+            || global1.maoists_podderjka || global1.militarists_podderjka;
     }
 
     /// <summary>

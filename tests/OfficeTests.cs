@@ -737,15 +737,15 @@ Soviet_type (1): SpriteRenderer Persimages
         Assert.True(G().stalin_podderjka);
         Assert.False(G().trotzk_podderjka);
         Assert.Equal(new[] { "krest", "galka", "krest5" }, new[] { SpriteOf("Soviet_type (0)"), SpriteOf("Soviet_type (1)"), SpriteOf("Soviet_type (5)") });
-        Assert.Equal(1400, G().gosplan_roshodi_army);
+        Assert.Equal(1200, G().gosplan_roshodi_army);
         Click("Soviet_type (1)");
         Assert.False(G().stalin_podderjka);
         Assert.Equal("krest1", SpriteOf("Soviet_type (1)"));
-        Assert.Equal(1200, G().gosplan_roshodi_army);
+        Assert.Equal(1000, G().gosplan_roshodi_army);
         G().factions_enabled[0] = false;
         Click("Soviet_type (0)");
         Assert.False(G().trotzk_podderjka);
-        Assert.Equal(1200, G().gosplan_roshodi_army);
+        Assert.Equal(1000, G().gosplan_roshodi_army);
     }
 
     private static string Soviet(int trozk, int stalin, int konserv, int umerrenn, int reform, int liberal)
