@@ -3383,9 +3383,21 @@ public class diplom_button_script : MonoBehaviour
                         uslovie.GetComponent<TextMesh>().text = Text("Что-то пошло не так", 35);
                     }
                     break;
-                // Base costs are charged before the country check, so they are paid even for a
-                // country other than 75, 0 or 1, where no pay() runs.
+                // Base costs are charged only for country 75, 0 or 1, and only when the political
+                // points cover the whole cost together with pay().
                 case 103:
+                    if ((country != 75 && country != 0 && country != 1) || global1.politsila <= 40 + (global1.allcounties[country].stablemode >= 100 ? 0 : 25))
+                    {
+                        if (PlayerPrefs.GetInt("language") == 0)
+                        {
+                            uslovie.GetComponent<TextMesh>().text = Text("不 行", 35);
+                        }
+                        else
+                        {
+                            uslovie.GetComponent<TextMesh>().text = Text("Что-то пошло не так", 35);
+                        }
+                        break;
+                    }
                     global1.money -= 150;
                     global1.power_kgb -= 10;
                     global1.politsila -= 40;

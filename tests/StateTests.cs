@@ -773,6 +773,10 @@ Opis: TextMesh
         Assert.Null(Text("Opis"));
         Assert.All(Enumerable.Range(14, 7), i => Assert.Equal(new object[] { 9999, null, string.Empty },
             new object[] { Get<diplom_button_script>("Dip_button (" + i + ")").type, SpriteOf("Dip_button (" + i + ")"), Text("Dip_button (" + i + ")/Label") }));
+        Action("Dip_button (14)", 103, 75);
+        Click("Dip_button (14)");
+        Assert.Equal(refused, Text("Usl"));
+        Assert.Equal(new[] { 950, 9 }, new[] { Global.money, Global.politsila });
     }
 
     [Fact]
