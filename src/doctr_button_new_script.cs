@@ -13,8 +13,8 @@ public partial class doctr_button_new_script : MonoBehaviour
 
     /// <summary>
     /// Wraps text so a line breaks once it reaches col + 1 characters. A break goes at a space, or
-    /// else at the last space already written, which is replaced by a newline. If no space has been
-    /// written yet, the long word stays unbroken.
+    /// else at the last space written on the current line, which is replaced by a newline. If that
+    /// line has no space yet, the long word stays unbroken.
     /// </summary>
     string Text(string text, int col)
     {
@@ -34,7 +34,7 @@ public partial class doctr_button_new_script : MonoBehaviour
             }
             else if (number >= col && text[i] != char.Parse("\x0020"))
             {
-                for (int j = new_text.Length - 1; j >= 0; j--)
+                for (int j = new_text.Length - 1; j >= 0 && new_text[j] != '\n'; j--)
                 {
                     if (new_text[j] == char.Parse("\x0020"))
                     {
