@@ -87,9 +87,9 @@ public partial class donevenetscript : MonoBehaviour
             }
             else if (textki >= col && text[i] != char.Parse(" "))
             {
-                // Otherwise the last space seen so far becomes the break. If there is no space,
+                // Otherwise the last space on the current line becomes the break. If there is no space,
                 // nothing is split and the word runs past the width.
-                for (int j = new_text.Length - 1; j >= 0; j--)
+                for (int j = new_text.Length - 1; j >= 0 && new_text[j] != '\n'; j--)
                 {
                     if (new_text[j] == char.Parse(" "))
                     {
