@@ -373,6 +373,11 @@ public class faction_scpipt : MonoBehaviour
                 global1.is_stalin_more = false;
             }
                 //скрытое подавление:
+            global1.is_trozk_hidemore = false;
+            global1.is_liberal_hidemore = false;
+            global1.is_reform_hidemore = false;
+            global1.is_umer_hidemore = false;
+            global1.is_stalin_hidemore = false;
             if (global1.real_liberal + global1.real_reform > global1.real_trozk + global1.real_stalin + global1.party_konserv / 5 + global1.real_umer && global1.factions_enabled[5] == false)
             {
                 global1.is_liberal_hidemore = true;
