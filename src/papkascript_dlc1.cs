@@ -409,7 +409,7 @@ public class papkascript_dlc1 : MonoBehaviour
 			// Panic uses a lower pivot of 40. Spending from 40 to 99 adds no panic, and for 31 to
 			// 39 the integer division also yields zero. Only below 31 does panic rise: cash_prop
 			// 20 adds 2.
-			global1.panic += (40 - global1.cash_prop) / 10;
+			global1.panic += Math.Max(0, (40 - global1.cash_prop) / 10);
 		}
 		else if (global1.cash_prop > 100)
 		{
@@ -422,7 +422,7 @@ public class papkascript_dlc1 : MonoBehaviour
 			global1.level_life -= (100 - global1.cash_soc) / 10;
 			// Same pivot idea at 80. For example, cash_soc 50 lowers level_life by 5 and adds 3
 			// panic, while 80 to 99 adds no panic.
-			global1.panic += (80 - global1.cash_soc) / 10;
+			global1.panic += Math.Max(0, (80 - global1.cash_soc) / 10);
 		}
 		else if (global1.cash_soc > 100)
 		{
