@@ -65,11 +65,11 @@ public class Education_rus : MonoBehaviour
                 }
                 else if (num >= col && text[i] != char.Parse(" "))
                 {
-                    // When the limit falls on a non-space, the last space already in result
-                    // becomes the break. The search does not stop at an earlier '\n', so it can
-                    // reach a space on a previous line. If result holds no space at all, nothing
-                    // changes and the line keeps growing until a space arrives.
-                    for (int x = result.Length - 1; x >= 0; x--)
+                    // When the limit falls on a non-space, the last space on the current line
+                    // becomes the break. The search stops at an earlier '\n', so it never reaches
+                    // a space on a previous line. If the line holds no space, nothing changes and
+                    // the line keeps growing until a space arrives.
+                    for (int x = result.Length - 1; x >= 0 && result[x] != '\n'; x--)
                     {
                         if (result[x] == char.Parse(" "))
                         {

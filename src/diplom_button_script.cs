@@ -50,9 +50,9 @@ public class diplom_button_script : MonoBehaviour
             }
             else if (schet >= col && text[i] != char.Parse(" "))
             {
-                // If text1 has no space at all, nothing is replaced and the line runs on past the
-                // limit.
-                for (int j = text1.Length - 1; j >= 0; j--)
+                // If the current line has no space, nothing is replaced and the line runs on past
+                // the limit.
+                for (int j = text1.Length - 1; j >= 0 && text1[j] != '\n'; j--)
                 {
                     if (text1[j] == char.Parse(" "))
                     {

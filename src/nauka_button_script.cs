@@ -31,9 +31,9 @@ public class nauka_button_script : MonoBehaviour
             }
             else if (cols >= col && text[i] != char.Parse(" "))
             {
-                // Scans back from the end of the text built so far. This can reach spaces from
-                // before an earlier inserted break.
-                for (int j = LastText.Length - 1; j >= 0; j--)
+                // Scans back from the end of the text built so far, no further than the start of
+                // the current line.
+                for (int j = LastText.Length - 1; j >= 0 && LastText[j] != '\n'; j--)
                 {
                     if (LastText[j] == char.Parse(" "))
                     {

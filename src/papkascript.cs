@@ -121,11 +121,12 @@ public partial class papkascript : MonoBehaviour
             {
                 // Mid-word at the limit: the nearest earlier space becomes the break, which moves
                 // the partial word to the new line.
-                for (int j = text2.Length - 1; j >= 0; j--)
+                for (int j = text2.Length - 1; j >= 0 && text2[j] != '\n'; j--)
                 {
                     string text3;
-                    // If no space is found, no break is made and a keeps growing, so a word longer
-                    // than the limit stays whole and this scan repeats for each later character.
+                    // If the line has no space, no break is made and a keeps growing, so a word
+                    // longer than the limit stays whole and this scan repeats for each later
+                    // character.
                     if (text2[j] == char.Parse(" "))
                     {
                         text3 = String.Empty;

@@ -51,7 +51,7 @@ public class papkascript_dlc1 : MonoBehaviour
 				{
 					continue;
 				}
-				for (int spaceIndex = result.Length - 1; spaceIndex >= 0; spaceIndex--)
+				for (int spaceIndex = result.Length - 1; spaceIndex >= 0 && result[spaceIndex] != '\n'; spaceIndex--)
 				{
 					if (result[spaceIndex] != ' ')
 					{
