@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Job 1: the boot scene asks for scene "0", and scene "0" starts in the stored language.
+/// The boot scene asks for scene "0", and scene "0" starts in the stored language.
 /// </summary>
 public class BootTests : Play
 {

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Job 8 (the tutorial) and jobs 24 to 28 (the DLC menu and the first scenario).
+/// The tutorial, the DLC menu and the first scenario.
 /// </summary>
 public class DlcTests : Play
 {
@@ -118,7 +118,7 @@ Phone: SpriteRenderer " + nameof(telephonescripе_вдс1) + @"
         Click("Done");
     }
 
-    // Job 8.
+    // The tutorial.
     [Fact]
     public void Tutorial_is_asked_by_language_and_steps_its_narrator_and_hotspot()
     {
@@ -175,7 +175,7 @@ Knopka: SpriteRenderer
         Assert.Equal("0", asked[2]);
     }
 
-    // Job 24.
+    // The DLC menu.
     [Fact]
     public void Dlc_menu_goes_to_the_scenarios_and_back_and_the_unbought_scenario_stays_locked()
     {
@@ -206,7 +206,7 @@ Description: TextMesh
         Assert.Equal(2, asked.Count);
     }
 
-    // Job 25.
+    // The first scenario starts.
     [Fact]
     public void Dlc1_starts_in_March_1985_with_its_labels_volume_options_and_music()
     {
@@ -246,7 +246,7 @@ Description: TextMesh
         Assert.Equal(0.02f, source.volume);
     }
 
-    // Job 26.
+    // The first scenario's budget.
     [Fact]
     public void Dlc1_budget_arrows_move_ten_through_the_pool_and_back_commits_the_lines()
     {
@@ -262,7 +262,7 @@ Description: TextMesh
         Assert.Equal(new[] { 90, 100, 100, 100, 100, 110 }, new[] { g.cash_prop, g.cash_soc, g.cash_ind, g.cash_kgb, g.cash_selhoz, g.cash_infra });
     }
 
-    // Job 27.
+    // The first scenario's turn.
     [Fact]
     public void Dlc1_turn_ends_the_month_shows_the_event_applies_the_answer_and_returns()
     {
@@ -287,7 +287,7 @@ Description: TextMesh
         Assert.Equal("(-0.06, 0.19, -10.00)", Camera.ToString());
     }
 
-    // Job 28.
+    // The first scenario's phone.
     [Fact]
     public void Dlc1_phone_opens_and_its_buttons_save_load_and_leave()
     {

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 7: the menu and the new-game setup of scene "0"; job 22: the event screen and the turn.
+/// The menu and the new-game setup of scene "0", the event screen and the turn.
 /// </summary>
 public class MenuTests : Play
 {

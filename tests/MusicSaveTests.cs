@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 1, 3 and 4 (the soundtrack on Global's AudioSource) and job 23 (save and load).
+/// The soundtrack on Global's AudioSource, and save and load.
 /// </summary>
 public class MusicSaveTests : Play
 {

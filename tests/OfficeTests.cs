@@ -3,8 +3,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 9 to 15: the office's status labels, the screen moves and the phone, doctrines, research,
-/// ministers, the Politburo and the Supreme Soviet.
+/// The office's status labels, the screen moves and the phone, doctrines, research, ministers,
+/// the Politburo and the Supreme Soviet.
 /// </summary>
 public class OfficeTests : Play
 {
@@ -41,7 +41,7 @@ public class OfficeTests : Play
         PlayerPrefs.SetInt("language", 1);
     }
 
-    // Job 9
+    // Status labels
     [Fact]
     public void Status_labels_show_the_date_and_the_figures_of_the_state()
     {
@@ -114,7 +114,7 @@ L14: TextMesh datescript
         Assert.EndsWith(row, lines[2]);
     }
 
-    // Job 10
+    // Moving between screens
     [Fact]
     public void Office_buttons_and_the_phone_move_between_screens()
     {
@@ -243,7 +243,7 @@ Minfin: SpriteRenderer Crimea_script
             + string.Join(" ; ", Enumerable.Range(0, buttons).Select(i => "D" + i)) + "\n" + DoctrineButtons(buttons);
     }
 
-    // Job 11
+    // Doctrines
     [Fact]
     public void Doctrine_is_adopted_for_15_points_and_refused_when_points_are_short()
     {
@@ -395,7 +395,7 @@ Opis2: TextMesh
         return Many("S", 0, n - 1, ": SpriteRenderer nauka_button_script\n  .sprite = butt\n  .global = Global\n  .opis = Opis\n  .opis2 = Opis2\n  T: TextMesh");
     }
 
-    // Job 12
+    // Research
     [Fact]
     public void Research_is_bought_with_points_and_money_and_something_went_wrong_when_short()
     {
@@ -519,7 +519,7 @@ GlobalMinisterObj: ministrglobalscript
         return Enumerable.Range(12, 5).Select(i => SpriteOf("MinSelect (" + i + ")")).ToArray();
     }
 
-    // Job 13
+    // Ministers
     [Fact]
     public void Minister_post_is_picked_its_candidates_drawn_and_one_appointed_for_3_points()
     {
@@ -622,7 +622,7 @@ Portraits: Persimages
             + "Cure: SpriteRenderer reserv_script\n  .global1 = Global\n  .this_num = 12\n";
     }
 
-    // Job 14
+    // Politburo
     [Fact]
     public void Politburo_shows_influence_and_portraits_and_is_pressed_cured_and_bribed()
     {
@@ -783,7 +783,7 @@ Trozk: faction_scpipt
         return Enumerable.Range(0, 20).Select(i => SpriteOf("Seat" + i).Replace("factions_sprites ", "")).ToArray();
     }
 
-    // Job 15
+    // Supreme Soviet
     [Fact]
     public void Supreme_soviet_shows_seats_and_shares_and_a_faction_is_banned_and_legalised()
     {

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules behind the plain slips of issue 4: each case failed before its mend.
+/// The rules behind plain slips mended in place: each case failed before its mend.
 /// </summary>
 public class SlipTests : Play
 {

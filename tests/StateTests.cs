@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 16 to 21: the budget, finance, statistics, map, diplomacy and modifier screens of scene "0".
+/// The budget, finance, statistics, map, diplomacy and modifier screens of scene "0".
 /// </summary>
 public class StateTests : Play
 {
@@ -36,7 +36,7 @@ public class StateTests : Play
         get { return Get<globalscript>("Global"); }
     }
 
-    // ---- Job 16: budget (Gosplan) ----
+    // ---- budget (Gosplan) ----
 
     private static readonly string Panel = "  .global = Global\n  .name_group = Group\n  .names = " + Names("n{0}", 0, 7) + "\n  .nums = " + Names("v{0}", 0, 7) + "\n  .buttons = " + Names("b{0}", 0, 7);
 
@@ -278,7 +278,7 @@ HardMinus: SpriteRenderer economy_ready_script
         Assert.Equal("nenavel_activ", SpriteOf("HardPlus"));
     }
 
-    // ---- Job 17: finance ----
+    // ---- finance ----
 
     private const string DebtButtons = @"
 Pnikamena (2): SpriteRenderer reserv_script
@@ -488,7 +488,7 @@ Output: TextMesh economy_other_show
         Assert.Equal(new[] { "6", "40" }, new[] { Text("Price"), Text("Output") });
     }
 
-    // ---- Job 18: statistics ----
+    // ---- statistics ----
 
     /// <summary>
     /// The ten statistics panels, each with its ten bar cells, and the pager "Dalee".
@@ -547,7 +547,7 @@ Main Camera: Camera
         Assert.Equal("左 翼   ( 忠 诚 度 )", Text("Vivod (1)"));
     }
 
-    // ---- Job 19: map ----
+    // ---- map ----
 
     private const string Map = @"
 Global: globalscript AudioSource
@@ -730,7 +730,7 @@ ChechnyaOverlay: SpriteRenderer Crimea_script
         Assert.Equal("rozovii", SpriteOf("Region"));
     }
 
-    // ---- Job 20: diplomacy ----
+    // ---- diplomacy ----
 
     /// <summary>
     /// The seven action buttons of the country panel (each with its label), the requirement line
@@ -835,7 +835,7 @@ Clear: all_is_work_script
         Assert.Null(Text("Opis"));
     }
 
-    // ---- Job 21: modifiers ----
+    // ---- modifiers ----
 
     private const string Modifiers = @"
 Global: globalscript AudioSource
