@@ -50,7 +50,7 @@ public class Numpadscript : MonoBehaviour {
                 }
                 // Concatenating the int onto the string appends the digit as text, e.g. "12" + 3
                 // gives "123".
-                text.text = (text.text + 0).ToString();
+                text.text = text.text + 0;
             }
             if (Input.GetKeyDown(KeyCode.Keypad1))
             {
@@ -58,7 +58,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 1).ToString();
+                text.text = text.text + 1;
             }
             if (Input.GetKeyDown(KeyCode.Keypad2))
             {
@@ -66,7 +66,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 2).ToString();
+                text.text = text.text + 2;
             }
             if (Input.GetKeyDown(KeyCode.Keypad3))
             {
@@ -74,7 +74,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 3).ToString();
+                text.text = text.text + 3;
             }
             if (Input.GetKeyDown(KeyCode.Keypad4))
             {
@@ -82,7 +82,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 4).ToString();
+                text.text = text.text + 4;
             }
             if (Input.GetKeyDown(KeyCode.Keypad5))
             {
@@ -90,7 +90,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 5).ToString();
+                text.text = text.text + 5;
             }
             if (Input.GetKeyDown(KeyCode.Keypad6))
             {
@@ -98,7 +98,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 6).ToString();
+                text.text = text.text + 6;
             }
             if (Input.GetKeyDown(KeyCode.Keypad7))
             {
@@ -106,7 +106,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 7).ToString();
+                text.text = text.text + 7;
             }
             if (Input.GetKeyDown(KeyCode.Keypad8))
             {
@@ -114,7 +114,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 8).ToString();
+                text.text = text.text + 8;
             }
             if (Input.GetKeyDown(KeyCode.Keypad9))
             {
@@ -122,7 +122,7 @@ public class Numpadscript : MonoBehaviour {
                 {
                     text.text = string.Empty;
                 }
-                text.text = (text.text + 9).ToString();
+                text.text = text.text + 9;
             }
         }
     }
