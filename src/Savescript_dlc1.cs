@@ -103,7 +103,7 @@ public class Savescript_dlc1 : MonoBehaviour
                 // Mathf.Round on an int only turns it into a float, so the key stays
                 // "0_dlc01_eventdoneli" and so on.
                 for (int i = 0; i < 34; i++)
-                    PlayerPrefs.SetString(Mathf.Round(i).ToString() + "_dlc01_eventdoneli", global1.eventdone[i].ToString());
+                    PlayerPrefs.SetString(i + "_dlc01_eventdoneli", global1.eventdone[i].ToString());
             }
             else if (number == 2)
             {
@@ -146,7 +146,7 @@ public class Savescript_dlc1 : MonoBehaviour
                 global1.us_3 = from_string(PlayerPrefs.GetString("dlc01_bool_10"));
                 global1.us_4 = from_string(PlayerPrefs.GetString("dlc01_bool_11"));
                 for (int i = 0; i < 34; i++)
-                    global1.eventdone[i] = from_string(PlayerPrefs.GetString(Mathf.Round(i).ToString() + "_dlc01_eventdoneli"));
+                    global1.eventdone[i] = from_string(PlayerPrefs.GetString(i + "_dlc01_eventdoneli"));
                 // Stability is recomputed rather than trusting the saved value, with loyalty
                 // counted twice. Integer division, e.g. (50+40+60+70+80*2)/6 = 380/6 = 63.
                 global1.stability = (global1.industry + global1.selhoz + global1.infrastructure + global1.level_life + global1.loyalty * 2)/6;
