@@ -403,14 +403,6 @@ public class faction_scpipt : MonoBehaviour
                 global1.is_trozk_hidemore = true;
 
             }
-            else
-            {
-                global1.is_trozk_hidemore = false;
-                global1.is_liberal_hidemore = false;
-                global1.is_reform_hidemore = false;
-                global1.is_umer_hidemore = false;
-                global1.is_stalin_hidemore = false;
-            }
 
             // When the conservatives drop to 10 or fewer, each faction larger than 5 gives up 5 to
             // them. Its real_ count is lowered, not its party_ count. Example: konserv 8, trozk 20
