@@ -112,9 +112,7 @@ public partial class doctr_button_new_script : MonoBehaviour
 				}
 				if (this_type == 2)
 				{
-					// The last alternative has no doctr_zakonodat == 4 check. High loyalty plus
-					// defcon below 4 passes under any legislative doctrine.
-					if (global1.doctr_zakonodat == 1 || ((global1.doctr_zakonodat == 2 && global1.party_trozk + global1.party_stalin > global1.party_reform + global1.party_umerrenn + global1.party_konserv + global1.party_liberal && global1.defcon < 5) || ((global1.doctr_zakonodat == 3 && global1.party_trozk + global1.party_stalin + global1.party_konserv > global1.party_liberal + global1.party_umerrenn + global1.party_reform && global1.defcon < 4) || (global1.all_loyality > 70 && global1.defcon < 4))))
+					if (global1.doctr_zakonodat == 1 || ((global1.doctr_zakonodat == 2 && global1.party_trozk + global1.party_stalin > global1.party_reform + global1.party_umerrenn + global1.party_konserv + global1.party_liberal && global1.defcon < 5) || ((global1.doctr_zakonodat == 3 && global1.party_trozk + global1.party_stalin + global1.party_konserv > global1.party_liberal + global1.party_umerrenn + global1.party_reform && global1.defcon < 4) || (global1.doctr_zakonodat == 4 && global1.all_loyality > 70 && global1.defcon < 4))))
 					{
 						ShiftEconomyLoyalty(global1.doctr_economy, 2);
 						ok();

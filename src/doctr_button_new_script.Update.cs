@@ -44,7 +44,7 @@ public partial class doctr_button_new_script : MonoBehaviour {
 				if (global1.doctr_economy == 2) {
 					GetComponent<SpriteRenderer>().sprite = got;
 				}
-				else if (global1.doctr_zakonodat == 1 || (global1.doctr_zakonodat == 2 && global1.party_trozk + global1.party_stalin > global1.party_reform + global1.party_umerrenn + global1.party_konserv + global1.party_liberal && global1.defcon<5) || (global1.doctr_zakonodat == 3 && global1.party_trozk + global1.party_stalin + global1.party_konserv > global1.party_liberal + global1.party_umerrenn + global1.party_reform && global1.defcon < 4) || (global1.all_loyality>70 && global1.defcon<4)) {
+				else if (global1.doctr_zakonodat == 1 || (global1.doctr_zakonodat == 2 && global1.party_trozk + global1.party_stalin > global1.party_reform + global1.party_umerrenn + global1.party_konserv + global1.party_liberal && global1.defcon<5) || (global1.doctr_zakonodat == 3 && global1.party_trozk + global1.party_stalin + global1.party_konserv > global1.party_liberal + global1.party_umerrenn + global1.party_reform && global1.defcon < 4) || (global1.doctr_zakonodat == 4 && global1.all_loyality>70 && global1.defcon<4)) {
 					// Party tests compare the sum of some parties with the sum of the rest, and
 					// the comparison is strict. For example, party_trozk 30 plus party_stalin 20
 					// against reform, umerrenn, konserv and liberal summing to 50 is a tie, so the

@@ -227,7 +227,8 @@ Doctrine: SpriteRenderer doctr_button_new_script
     [InlineData(5, 30, 10, 30, 10, 10, 10, true)]
     [InlineData(5, 20, 50, 20, 0, 0, 0, false)]
     [InlineData(86, 10, 10, 30, 30, 10, 10, true)]
-    public void Doctrines_5_and_86_need_their_two_parties_to_outnumber_the_other_four(int type, int trozk, int stalin, int reform, int liberal, int konserv, int umerrenn, bool passes)
+    [InlineData(2, 30, 10, 30, 10, 10, 10, false)]
+    public void Doctrines_2_5_and_86_under_law_2_need_their_parties_to_outnumber_the_rest(int type, int trozk, int stalin, int reform, int liberal, int konserv, int umerrenn, bool passes)
     {
         PlayerPrefs.SetInt("language", 1);
         Build($@"
@@ -238,6 +239,8 @@ Global: globalscript AudioSource
   .politsila = 30
   .doctr_zakonodat = 2
   .doctr_typepravlenie = 5
+  .all_loyality = 80
+  .defcon = 3
   .loyal_cons = 50
   .loyal_reform = 50
   .factions_enabled = false ; false ; false ; false ; false ; true
@@ -257,6 +260,6 @@ Doctrine: SpriteRenderer doctr_button_new_script
         Send("Doctrine", "Update");
         Assert.Equal(passes ? "moshno" : "ne_got", SpriteOf("Doctrine"));
         Click("Doctrine");
-        Assert.Equal(passes, type == 5 ? g.doctr_economy == 5 : g.doctr_razdelenievlasti == 4);
+        Assert.Equal(passes, type == 86 ? g.doctr_razdelenievlasti == 4 : g.doctr_economy == type);
     }
 }
